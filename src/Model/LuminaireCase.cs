@@ -1,0 +1,8 @@
+namespace Dial.PlugInComponents.Model
+{
+public class LuminaireCase
+{
+        public string DimensionsInMeters { get; set; }
+        public string DimensionsInMilliMeters { get; set; }
+}
+}
