@@ -8,14 +8,14 @@ namespace Dial.PlugInComponents.Factories
 public static class LuminaireCaseFactory
 {
         #region Public Methods
-public static Model.LuminaireCase GetOrAddluminaireCase(ConcurrentDictionary<int, Dial.PlugInComponents.Model.LuminaireCase> luminaireCases, int id)
+public static LuminaireCase GetOrAddluminaireCase(ConcurrentDictionary<int, LuminaireCase> luminaireCases, int id)
 {
         // The factory delegate may run more than once under concurrent calls, but only one new
         // case is stored and returned for the id.
         return luminaireCases.GetOrAdd(id,(di =>
-new Model.LuminaireCase()));
+new LuminaireCase()));
 }
-public static void ReadCases(ConcurrentDictionary<int, Model.LuminaireCase> luminaireCases, Model.Article article, SearchRow searchRow)
+public static void ReadCases(ConcurrentDictionary<int, LuminaireCase> luminaireCases, Article article, SearchRow searchRow)
 {
         var luminaireCase = GetOrAddluminaireCase(luminaireCases,searchRow.ParentId);
         // The same case object is shared by every row with this parent id, so this check keeps it
@@ -26,7 +26,7 @@ public static void ReadCases(ConcurrentDictionary<int, Model.LuminaireCase> lumi
 }
         #endregion
         #region Private Methods
-            private static void ReadValue(SearchRow searchRow, Model.LuminaireCase luminaireCase)
+            private static void ReadValue(SearchRow searchRow, LuminaireCase luminaireCase)
 {
         // Rows of any other category are ignored; a later row of the same category overwrites the
         // earlier value.
